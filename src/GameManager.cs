@@ -743,7 +743,7 @@ public class GameManager : MonoBehaviour {
 			seconds = Mathf.Floor(GameTime - minutes * 60);
 
 			StngObjective = "Kill "+killEnemy+" enemies in "+minutes+" Min and "+seconds+" Sec.";
-			Player.transform.position = new Vector3(PlayerPositions[1].transform.position.x,PlayerPositions[0].transform.position.y,PlayerPositions[0].transform.position.z);
+			Player.transform.position = new Vector3(PlayerPositions[1].transform.position.x,PlayerPositions[1].transform.position.y,PlayerPositions[1].transform.position.z);
 			for(int i=0; i< killEnemy; i++){
 				Arr_Enemies[i].SetActive(true);
 			}

@@ -10,6 +10,6 @@ public class QT_DistanceDropout : MonoBehaviour {
 
 	void FixedUpdate() 
 	{
-
+		GetComponent<Renderer>().enabled = Vector3.Distance(transform.position, CustomCamera.transform.position) <= DistanceFromCamera;
 	}
 }
