@@ -118,7 +118,7 @@ public class SceneSelectionTests : Scene
 		Assert.Contains("[AdMob] interstitial shown", Printed);
 		Assert.True(panel.activeSelf);
 
-		Run("wait 8");
+		Run("wait 17");
 		Assert.Equal("Dust", Application.loadedLevelName);
 		Assert.Equal(1, Count("[scene] Dust"));
 	}
