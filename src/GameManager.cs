@@ -210,8 +210,8 @@ public class GameManager : MonoBehaviour {
 			Mode2InUpdate();
 			GameOverMode2();
 		}else if(PlayerPrefs.GetInt("SMode_"+CurrentScene)==1){//mode1
-			// The win check runs before the loss check. If health drops in the same frame the
-			// target is reached, both coroutines can start, because they use separate flags.
+			// The win check runs before the loss check, and each skips once the other has fired, so
+			// only one of the two panels shows.
 			LevelComplete();
 			GameOverMode1();
 			Debug.Log("gameovercount_mode1");
@@ -252,7 +252,7 @@ public class GameManager : MonoBehaviour {
 	//*************** Checking Target counter( a value of enimies killed by player) with killenemy(values to kill) ***************//
 	public void LevelComplete()
 	{
-		if(targetCounter==killEnemy)//If targeconounter equal to enimies to kill and islevelcomplete bool is false.
+		if(targetCounter==killEnemy && !isGameOver)//If targeconounter equal to enimies to kill and islevelcomplete bool is false.
 		{
 			// Once the flag is set, later frames that still see the target met return here instead
 			// of starting the coroutine again.
@@ -270,7 +270,7 @@ public class GameManager : MonoBehaviour {
 	/// straight away.
 	/// </summary>
 	public void LevelCompleteMode3(){//Level complete condition of Mode3.
-		if(targetCounter==20 && !islevelComplete)//Level will complete if target counter is 20 and islevelcomplete is not true.
+		if(targetCounter==20 && !islevelComplete && !isGameOver)//Level will complete if target counter is 20 and islevelcomplete is not true.
 		{
 			if(islevelComplete)
 			{//if islevelcomplete is true this block will execute and return only once.
@@ -293,7 +293,7 @@ public class GameManager : MonoBehaviour {
 		// Mode 1 loses on low health or when the timer reaches zero, so a GameTime of 0 counts as
 		// a loss. Health of 1 or less counts as dead.
 		if (PlayerHealth.hitPoints <= 1 || GameTime <= 0) {//checking if player has 1 health point or game timer is 0 then the player will lose the level.
-			if (!isGameOver) {
+			if (!isGameOver && !islevelComplete) {
 				if(isGameOver)
 				{
 					return;
@@ -333,7 +333,7 @@ public class GameManager : MonoBehaviour {
 	//************** Game Over condition for Mode 3. ***************//
 	public void GameOverMode3(){
 		// Mode 3 loses only on health. It reuses the mode 1 failed panel.
-		if (PlayerHealth.hitPoints <= 1 && !isGameOver) {
+		if (PlayerHealth.hitPoints <= 1 && !isGameOver && !islevelComplete) {
 			if(isGameOver)
 			{
 				return;
@@ -448,9 +448,9 @@ public class GameManager : MonoBehaviour {
 			if (PlayerPrefs.GetInt ("sound") == 1) {
 				BtnClickSound.Play ();
 			}
-			// Progress moves forward by one per Next press. Mode1LevelSetting handles stored
-			// levels 0 to 14 only.
-			CurrentLevel = PlayerPrefs.GetInt("Levels"+CurrentScene)+1;// current level +1 to go to next level.
+			// Progress moves forward by one per Next press, up to level 14, the last that
+			// Mode1LevelSetting handles; Next after it replays level 14.
+			CurrentLevel = Mathf.Min(PlayerPrefs.GetInt("Levels"+CurrentScene)+1, 14);// current level +1 to go to next level.
 			PlayerPrefs.SetInt("Levels"+CurrentScene,CurrentLevel);//Level value saved to player pref.
 
 			// Exactly level 10 on the current map unlocks the next map. Later levels do not unlock

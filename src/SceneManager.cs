@@ -58,7 +58,7 @@ public class SceneManager : MonoBehaviour
         // Written on every visit so the first map is unlocked even on a fresh install, where every
         // other SceneLock_ key reads 0 and stays locked.
         PlayerPrefs.SetInt("SceneLock_0", 1);
-        // Stays disabled until one of the mode buttons enables it; Next and Prev leave it as is.
+        // Stays disabled until one of the mode buttons enables it; Next and Prev disable it again.
         PlayButton.GetComponent<Button>().interactable = false;
         // A missing key reads 0. The stored index must lie within SceneArray, SceneLockArray and
         // SceneUnLockArray, or the indexing below throws.
@@ -266,12 +266,13 @@ public class SceneManager : MonoBehaviour
             {
                 BtnClickSound.Play();
             }
-            // The display resets to Mission Mode, but SMode_ for the new map is not written and
-            // Play keeps its current interactable state.
+            // The display resets to Mission Mode, and Play waits for a mode button again, which
+            // writes SMode_ for the new map.
             SceneName();
             ObjectivesTextMode1();
             ObjectiveLevelText.SetActive(true);
             ModeNameText.text = "Mission Mode";
+            PlayButton.GetComponent<Button>().interactable = false;
         }
         else if (name == "Prev")
         {
@@ -312,6 +313,7 @@ public class SceneManager : MonoBehaviour
             ObjectivesTextMode1();
             ObjectiveLevelText.SetActive(true);
             ModeNameText.text = "Mission Mode";
+            PlayButton.GetComponent<Button>().interactable = false;
         }
         // Arrow visibility is recomputed after every click from SceneArray.Length rather than the
         // fixed indices SceneName uses.

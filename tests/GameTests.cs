@@ -59,6 +59,19 @@ public class GameTests : Scene
 		Assert.Equal(0, Time.timeScale);
 	}
 
+	[Theory]
+	[InlineData("wait 43", true)]
+	[InlineData("wait 46", false)]
+	public void OnlyTheFirstOfWinAndLossShowsItsPanel(string wait, bool won)
+	{
+		Load(Aztec, "SMode_0", 1);
+
+		Run("click ObjectivePlayButton", wait, "kill 1", "wait 4");
+
+		Assert.Equal(won, Game.LevelCompletePanel.activeSelf);
+		Assert.Equal(!won, Game.GameOverPanelMode1.activeSelf);
+	}
+
 	[Fact]
 	public void EndlessModeRunsWavesAndSavesABeatenHighScore()
 	{
@@ -121,9 +134,10 @@ public class GameTests : Scene
 		Run("click ObjectivePlayButton", "kill 19");
 		Assert.Equal(0, PlayerPrefs.GetInt("SceneLock_1"));
 
-		Run("kill 1", "wait 3.5");
+		Run("kill 1", "hit 99", "wait 3.5");
 		Assert.Equal(1, PlayerPrefs.GetInt("SceneLock_1"));
 		Assert.True(Game.LevelCompletePanel.activeSelf);
+		Assert.False(Game.GameOverPanelMode1.activeSelf);
 	}
 
 	[Fact]
@@ -134,8 +148,10 @@ public class GameTests : Scene
 		Run("click ObjectivePlayButton", "wait 2");
 		Assert.False(Game.GameOverPanelMode1.activeSelf);
 
-		Run("hit 99", "wait 3.5");
+		Run("hit 99", "kill 20", "wait 3.5");
 		Assert.True(Game.GameOverPanelMode1.activeSelf);
+		Assert.False(Game.LevelCompletePanel.activeSelf);
+		Assert.Equal(0, PlayerPrefs.GetInt("SceneLock_1"));
 	}
 
 	[Fact]
@@ -182,6 +198,18 @@ public class GameTests : Scene
 		Run("click Next");
 
 		Assert.Equal(unlocked, PlayerPrefs.GetInt("SceneLock_1"));
+	}
+
+	[Fact]
+	public void NextAfterTheLastLevelReplaysIt()
+	{
+		Load(Aztec, "SMode_0", 1, "Levels0", 14);
+
+		Run("click Next");
+		Load(Aztec);
+
+		Assert.Equal(14, PlayerPrefs.GetInt("Levels0"));
+		Assert.Equal("Kill 20 enemies in 4 Min and 0 Sec.", Game.StngObjectiveText.text);
 	}
 
 	[Fact]

@@ -44,6 +44,7 @@ public class SceneSelectionTests : Scene
 		Assert.Equal("Mission Mode", Selection.ModeNameText.text);
 		Assert.True(Selection.ObjectiveLevelText.activeSelf);
 		Assert.True(Selection.PreviousButton.activeSelf);
+		Assert.False(Selection.PlayButton.GetComponent<Button>().interactable);
 	}
 
 	[Fact]
@@ -58,8 +59,9 @@ public class SceneSelectionTests : Scene
 		Assert.False(Selection.NextButton.activeSelf);
 		Assert.True(Selection.PreviousButton.activeSelf);
 
-		Run("click Prev", "click Prev", "click Prev", "click Prev");
+		Run("click Mode1", "click Prev", "click Prev", "click Prev", "click Prev");
 		Assert.Equal(0, PlayerPrefs.GetInt("SceneNumber"));
+		Assert.False(Selection.PlayButton.GetComponent<Button>().interactable);
 		Assert.True(Selection.NextButton.activeSelf);
 		Assert.False(Selection.PreviousButton.activeSelf);
 	}
