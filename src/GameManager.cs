@@ -282,7 +282,7 @@ public class GameManager : MonoBehaviour {
 			// 1. This is the same key that the Next button writes at level 10.
 			int sceneno = PlayerPrefs.GetInt("SceneNumber")+1;//unlock next scene when as current level get complemte .
 			PlayerPrefs.SetInt("SceneLock_"+sceneno,1);//Next scene notifacation as playerpref.
-			Debug.Log(CurrentLevel+string.Empty);
+			Debug.Log(CurrentLevel);
 
 		}
 
